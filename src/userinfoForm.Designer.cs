@@ -8,25 +8,6 @@ namespace DiscordRep_Tool
     [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated]
     public partial class userinfoForm : Form
     {
-        // Form overrides dispose to clean up the component list.
-        [DebuggerNonUserCode()]
-        protected override void Dispose(bool disposing)
-        {
-            try
-            {
-                if (disposing && components != null)
-                {
-                    components.Dispose();
-                }
-            }
-            finally
-            {
-                base.Dispose(disposing);
-            }
-        }
-
-        private System.ComponentModel.IContainer components;
-
         [DebuggerStepThrough()]
         private void InitializeComponent()
         {
