@@ -39,9 +39,12 @@ namespace DiscordRep_Tool
                 // The user id is read from userinfoForm's TextBox1 at click time and appended
                 // unescaped to the infractions path.
                 var url = string.Format("{0}{1}", Environment.GetEnvironmentVariable("INFRACTIONS_URL") ?? "https://discordrep.com/api/v3/infractions/", MyProject.Forms.userinfoForm.TextBox1.Text);
-                var wr = new WebClient();
-                wr.Headers.Add(apikey);
-                var wb = wr.DownloadString(url);
+                string wb;
+                using (var wr = new WebClient())
+                {
+                    wr.Headers.Add(apikey);
+                    wb = wr.DownloadString(url);
+                }
                 try
                 {
                     var jObject = wb;
