@@ -39,16 +39,15 @@ namespace DiscordRep_Tool
                 // The user id is read from userinfoForm's TextBox1 at click time and appended
                 // unescaped to the infractions path.
                 var url = string.Format("{0}{1}", Environment.GetEnvironmentVariable("INFRACTIONS_URL") ?? "https://discordrep.com/api/v3/infractions/", MyProject.Forms.userinfoForm.TextBox1.Text);
-                string wb;
-                using (var wr = new WebClient())
+                string json;
+                using (var client = new WebClient())
                 {
-                    wr.Headers.Add(apikey);
-                    wb = wr.DownloadString(url);
+                    client.Headers.Add(apikey);
+                    json = client.DownloadString(url);
                 }
                 try
                 {
-                    var jObject = wb;
-                    var infra = JsonConvert.DeserializeObject<Dictionary<string, object>>(jObject);
+                    var infra = JsonConvert.DeserializeObject<Dictionary<string, object>>(json);
                     // Comparison is case-sensitive; a type other than CLEAN, WARN or BAN leaves
                     // the panel, icon and text boxes unchanged.
                     if (Operators.ConditionalCompareObjectEqual(infra["type"], "CLEAN", false))
@@ -57,10 +56,9 @@ namespace DiscordRep_Tool
                         Panel1.BackColor = Color.MediumSeaGreen;
                         lblstat.Text = "THIS USER IS CLEAN";
                         Panel1.Visible = true;
-                        var argctl = new Control[] {txtmod, txtdate, txtreason};
-                        argctl[0].Text = "---";
-                        argctl[1].Text = "---";
-                        argctl[2].Text = "---";
+                        txtmod.Text = "---";
+                        txtdate.Text = "---";
+                        txtreason.Text = "---";
                     }
                     else if (Operators.ConditionalCompareObjectEqual(infra["type"], "WARN", false))
                     {
@@ -73,8 +71,6 @@ namespace DiscordRep_Tool
                         Panel1.BackColor = Color.Gold;
                         lblstat.Text = "THIS USER IS WARNED";
                         Panel1.Visible = true;
-                        // Argument order differs from the parameter order: reason, moderator,
-                        // date.
                         loadResponse(Conversions.ToString(reason), Conversions.ToString(mod), Conversions.ToString(date));
                     }
                     else if (Operators.ConditionalCompareObjectEqual(infra["type"], "BAN", false))
@@ -94,16 +90,14 @@ namespace DiscordRep_Tool
                     // Parse or lookup failures land here; network and HTTP errors from
                     // DownloadString land in the outer catch.
                     ProjectData.SetProjectError(ex);
-                    var mistake = ex;
-                    Interaction.MsgBox(mistake.Message, MsgBoxStyle.Critical);
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
                     ProjectData.ClearProjectError();
                 }
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var mistake = ex;
-                Interaction.MsgBox(mistake.Message, MsgBoxStyle.Critical);
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
                 ProjectData.ClearProjectError();
             }
         }
@@ -111,13 +105,12 @@ namespace DiscordRep_Tool
         /// <summary>
         /// Always returns null; callers use it only for filling the three boxes.
         /// </summary>
-        private object loadResponse(string reason, string mods, string fulldate)
+        private object loadResponse(string reason, string moderator, string fulldate)
         {
-            txtmod.Text = mods;
+            txtmod.Text = moderator;
             txtreason.Text = reason;
             txtdate.Text = fulldate;
-            object functionReturnValue = default;
-            return functionReturnValue;
+            return null;
         }
 
         private void PictureBox2_Click(object sender, EventArgs e)
