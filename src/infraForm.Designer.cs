@@ -1,10 +1,8 @@
-using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DiscordRep_Tool.My.Resources;
-using Microsoft.VisualBasic.CompilerServices;
 
 namespace DiscordRep_Tool
 {
@@ -55,7 +53,7 @@ namespace DiscordRep_Tool
             //
             this.txtmod.BackColor = Color.FromArgb(50, 50, 50);
             this.txtmod.BorderStyle = BorderStyle.FixedSingle;
-            this.txtmod.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.txtmod.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtmod.ForeColor = Color.LightSkyBlue;
             this.txtmod.Location = new Point(89, 201);
             this.txtmod.Name = "txtmod";
@@ -67,7 +65,7 @@ namespace DiscordRep_Tool
             //Label1
             //
             this.Label1.AutoSize = true;
-            this.Label1.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label1.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.Label1.Location = new Point(210, 173);
             this.Label1.Name = "Label1";
             this.Label1.Size = new Size(119, 25);
@@ -77,7 +75,7 @@ namespace DiscordRep_Tool
             //Label2
             //
             this.Label2.AutoSize = true;
-            this.Label2.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label2.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.Label2.Location = new Point(237, 257);
             this.Label2.Name = "Label2";
             this.Label2.Size = new Size(61, 25);
@@ -88,7 +86,7 @@ namespace DiscordRep_Tool
             //
             this.txtdate.BackColor = Color.FromArgb(50, 50, 50);
             this.txtdate.BorderStyle = BorderStyle.FixedSingle;
-            this.txtdate.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.txtdate.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtdate.ForeColor = Color.LightSkyBlue;
             this.txtdate.Location = new Point(89, 285);
             this.txtdate.Name = "txtdate";
@@ -100,7 +98,7 @@ namespace DiscordRep_Tool
             //Label3
             //
             this.Label3.AutoSize = true;
-            this.Label3.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.Label3.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.Label3.Location = new Point(226, 351);
             this.Label3.Name = "Label3";
             this.Label3.Size = new Size(92, 25);
@@ -111,7 +109,7 @@ namespace DiscordRep_Tool
             //
             this.txtreason.BackColor = Color.FromArgb(50, 50, 50);
             this.txtreason.BorderStyle = BorderStyle.FixedSingle;
-            this.txtreason.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.txtreason.Font = new Font("Microsoft Sans Serif", 14.25f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.txtreason.ForeColor = Color.LightSkyBlue;
             this.txtreason.Location = new Point(89, 379);
             this.txtreason.Name = "txtreason";
@@ -132,7 +130,7 @@ namespace DiscordRep_Tool
             //lblstat
             //
             this.lblstat.AutoSize = true;
-            this.lblstat.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, Conversions.ToByte(0));
+            this.lblstat.Font = new Font("Microsoft Sans Serif", 15.75f, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
             this.lblstat.Location = new Point(66, 21);
             this.lblstat.Name = "lblstat";
             this.lblstat.Size = new Size(242, 25);
@@ -142,7 +140,7 @@ namespace DiscordRep_Tool
             //PictureBox2
             //
             this.PictureBox2.Cursor = Cursors.Hand;
-            this.PictureBox2.Image = (Image)Resources.update;
+            this.PictureBox2.Image = Resources.update;
             this.PictureBox2.Location = new Point(12, 12);
             this.PictureBox2.Name = "PictureBox2";
             this.PictureBox2.Size = new Size(38, 31);
@@ -152,7 +150,7 @@ namespace DiscordRep_Tool
             //
             //PictureBox1
             //
-            this.PictureBox1.Image = (Image)Resources.spam;
+            this.PictureBox1.Image = Resources.spam;
             this.PictureBox1.Location = new Point(240, 12);
             this.PictureBox1.Name = "PictureBox1";
             this.PictureBox1.Size = new Size(65, 60);
@@ -265,18 +263,15 @@ namespace DiscordRep_Tool
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler value1 = PictureBox2_Click;
-                PictureBox _PictureBox2 = this._PictureBox2;
                 if (_PictureBox2 != null)
                 {
-                    _PictureBox2.Click -= value1;
+                    _PictureBox2.Click -= PictureBox2_Click;
                 }
 
-                this._PictureBox2 = value;
-                _PictureBox2 = this._PictureBox2;
+                _PictureBox2 = value;
                 if (_PictureBox2 != null)
                 {
-                    _PictureBox2.Click += value1;
+                    _PictureBox2.Click += PictureBox2_Click;
                 }
             }
         }
