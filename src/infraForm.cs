@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Net;
-using System.Windows.Forms;
 using DiscordRep_Tool.My;
 using DiscordRep_Tool.My.Resources;
 using Microsoft.VisualBasic;
