@@ -11,10 +11,10 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests
+public class InfractionViewerTests
 {
     // The stand-in of the web API, on a free loopback port, over this folder's records.json.
-    static JobTests()
+    static InfractionViewerTests()
     {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
